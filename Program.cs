@@ -1,0 +1,22 @@
+using System;
+using System.IO;
+using System.Text.Json;
+using VelroRo.AutoUpdate;
+namespace ShowAudioDevice
+{
+    internal static class Program
+    {
+        internal static int Main(string[] args)
+        {
+            if (args.Length == 2 && args[0] == "update")
+            {
+                var release = JsonSerializer.Deserialize(File.ReadAllText(args[1]), UpdateJsonContext.Default.GitHubRelease);
+                var manifest = new UpdateManifest { Version = release.TagName, Url = release.HtmlUrl, ReleaseNotes = release.Body };
+                Console.WriteLine(JsonSerializer.Serialize(manifest, UpdateJsonContext.Default.UpdateManifest));
+                return 0;
+            }
+            Console.Error.WriteLine("usage: Program update <release.json>");
+            return 2;
+        }
+    }
+}
