@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Text.Json;
+using NAudio.CoreAudioApi;
+using ShowAudioDevice.Audio;
 using VelroRo.AutoUpdate;
 namespace ShowAudioDevice
 {
@@ -15,7 +17,21 @@ namespace ShowAudioDevice
                 Console.WriteLine(JsonSerializer.Serialize(manifest, UpdateJsonContext.Default.UpdateManifest));
                 return 0;
             }
-            Console.Error.WriteLine("usage: Program update <release.json>");
+            if (args.Length == 2 && args[0] == "set")
+            {
+                var policyConfig = (IPolicyConfig)new PolicyConfigClient();
+                foreach (var role in Enum.GetValues<Role>())
+                {
+                    var hr = policyConfig.SetDefaultEndpoint(args[1], role);
+                    if (hr < 0)
+                    {
+                        Console.Error.WriteLine($"SetDefaultEndpoint({role}) failed: 0x{hr:X8}");
+                        return 1;
+                    }
+                }
+                return 0;
+            }
+            Console.Error.WriteLine("usage: Program update <release.json> | set <deviceId>");
             return 2;
         }
     }
